@@ -76,9 +76,9 @@ namespace ValneTor
             {
                 x = @"C:\Program Files\dratetec\Dratetec Logika";
             }
-            // The trailing backslash lets pth + id form a file path, e.g. id "12" gives
-            // folder\12.kps and folder\12.wmf.
-            x += @"\";
+            // The trailing directory separator lets pth + id form a file path, e.g. id "12" gives
+            // folder/12.kps and folder/12.wmf (folder\12.kps on Windows).
+            x += Path.DirectorySeparatorChar;
             return x;
         }
 
