@@ -63,7 +63,9 @@ namespace ValneTor
                 sr.Close();
 
                 // The picture must share the id of the .kps file.
+                Image régi_kép = this.Image;
                 this.Image = Image.FromFile(képfájlnév_p);
+                if (régi_kép != null) régi_kép.Dispose();
                 this.SizeMode = PictureBoxSizeMode.StretchImage;
             }
 
@@ -90,7 +92,9 @@ namespace ValneTor
             this.alak_p = null;
             this.felület_p = null;
             this.szín_p = null;
+            Image régi_kép = this.Image;
             this.Image = null;
+            if (régi_kép != null) régi_kép.Dispose();
         }
 
         //gets

@@ -34,6 +34,7 @@ namespace ValneTor.Tests
             Assert.Equal(Path.Combine(Application.StartupPath, "30.wmf"), c.képfilenév);
             Assert.NotNull(c.Image);
             Assert.NotSame(első, c.Image);
+            Assert.Throws<System.ArgumentException>(() => első.Width);
         }
 
         [Fact]
@@ -42,7 +43,9 @@ namespace ValneTor.Tests
             logikaielem elem = new logikaielem(0);
             Assert.Equal("nagy, lyukas, piros kör", elem.leírás);
 
+            Image kép = elem.Image;
             elem.takarít();
+            Assert.Throws<System.ArgumentException>(() => kép.Width);
             Assert.Equal("", elem.elem_id);
             Assert.Equal(new string[4], tulajdonságok(elem));
             Assert.Null(elem.képfilenév);
