@@ -144,8 +144,7 @@ namespace ValneTor
             get 
             {
                  // Gives size, surface, colour, then shape.
-                 string leírás = this.méret_p +", "+ this.felület_p +", "+ this.szín_p + " " + this.alak_p;
-                 return leírás;
+                 return this.méret_p +", "+ this.felület_p +", "+ this.szín_p + " " + this.alak_p;
             }
         }
     }
