@@ -71,17 +71,17 @@ namespace ValneTor
 
         private string helymeghatározás()
         {
-            string x = System.Windows.Forms.Application.StartupPath;
+            string mappa = System.Windows.Forms.Application.StartupPath;
             // When started from this one build folder, files are read from a fixed install folder
             // instead; any other start-up folder is used as it is.
-            if (x == @"C:\Documents and Settings\x\Dokumentumok\Visual Studio 2005\Projects\Dratetec Logika\Dratetec Logika\bin\Debug")
+            if (mappa == @"C:\Documents and Settings\x\Dokumentumok\Visual Studio 2005\Projects\Dratetec Logika\Dratetec Logika\bin\Debug")
             {
-                x = @"C:\Program Files\dratetec\Dratetec Logika";
+                mappa = @"C:\Program Files\dratetec\Dratetec Logika";
             }
             // The trailing directory separator lets pth + id form a file path, e.g. id "12" gives
             // folder/12.kps and folder/12.wmf (folder\12.kps on Windows).
-            x += Path.DirectorySeparatorChar;
-            return x;
+            mappa += Path.DirectorySeparatorChar;
+            return mappa;
         }
 
         public void takarít()
